@@ -57,8 +57,30 @@ public class Form2 : KryptonForm
 		this.components = new System.ComponentModel.Container();
 		SetPanel(new KryptonPanel());
 		SetManager(new ComponentFactory.Krypton.Toolkit.KryptonManager(this.components));
+		SetMenuStrip(new MenuStrip());
+		SetProgramItem(new ToolStripMenuItem());
+		SetAuthorItem(new ToolStripMenuItem());
 		((System.ComponentModel.ISupportInitialize)GetPanel()).BeginInit();
+		this.GetMenuStrip().SuspendLayout();
 		this.SuspendLayout();
+		//
+		//MenuStrip1
+		//
+		this.GetMenuStrip().Items.AddRange(new ToolStripItem[] { this.GetProgramItem(), this.GetAuthorItem() });
+		this.GetMenuStrip().Location = new System.Drawing.Point(0, 0);
+		this.GetMenuStrip().Name = "MenuStrip1";
+		this.GetMenuStrip().Size = new System.Drawing.Size(292, 24);
+		this.GetMenuStrip().TabIndex = 1;
+		//
+		//ProgramItem
+		//
+		this.GetProgramItem().Name = "ProgramItem";
+		this.GetProgramItem().Text = "О программе";
+		//
+		//AuthorItem
+		//
+		this.GetAuthorItem().Name = "AuthorItem";
+		this.GetAuthorItem().Text = "Об авторе";
 		//
 		//KryptonPanel
 		//
@@ -74,10 +96,15 @@ public class Form2 : KryptonForm
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 		this.ClientSize = new System.Drawing.Size(292, 266);
 		this.Controls.Add(this.GetPanel());
+		this.Controls.Add(this.GetMenuStrip());
+		this.MainMenuStrip = this.GetMenuStrip();
 		this.Name = "Form2";
 		this.Text = "Form2";
 		((System.ComponentModel.ISupportInitialize)GetPanel()).EndInit();
+		this.GetMenuStrip().ResumeLayout(false);
+		this.GetMenuStrip().PerformLayout();
 		this.ResumeLayout(false);
+		this.PerformLayout();
 	}
 	[System.Diagnostics.DebuggerNonUserCode()]
 	internal virtual KryptonPanel GetPanel()
@@ -106,5 +133,74 @@ public class Form2 : KryptonForm
 	}
 
 	private ComponentFactory.Krypton.Toolkit.KryptonManager _KryptonManager;
+
+	[System.Diagnostics.DebuggerNonUserCode()]
+	internal virtual MenuStrip GetMenuStrip()
+	{
+		return _MenuStrip1;
+	}
+	[MethodImpl(MethodImplOptions.Synchronized)]
+	[System.Diagnostics.DebuggerNonUserCode()]
+	internal virtual void SetMenuStrip(MenuStrip value)
+	{
+		_MenuStrip1 = value;
+	}
+
+	private MenuStrip _MenuStrip1;
+
+	[System.Diagnostics.DebuggerNonUserCode()]
+	internal virtual ToolStripMenuItem GetProgramItem()
+	{
+		return _ProgramItem;
+	}
+	[MethodImpl(MethodImplOptions.Synchronized)]
+	[System.Diagnostics.DebuggerNonUserCode()]
+	internal virtual void SetProgramItem(ToolStripMenuItem value)
+	{
+		System.EventHandler handler = ProgramItem_Click;
+		if (_ProgramItem != null)
+		{
+			_ProgramItem.Click -= handler;
+		}
+		_ProgramItem = value;
+		if (_ProgramItem != null)
+		{
+			_ProgramItem.Click += handler;
+		}
+	}
+
+	private ToolStripMenuItem _ProgramItem;
+
+	[System.Diagnostics.DebuggerNonUserCode()]
+	internal virtual ToolStripMenuItem GetAuthorItem()
+	{
+		return _AuthorItem;
+	}
+	[MethodImpl(MethodImplOptions.Synchronized)]
+	[System.Diagnostics.DebuggerNonUserCode()]
+	internal virtual void SetAuthorItem(ToolStripMenuItem value)
+	{
+		System.EventHandler handler = AuthorItem_Click;
+		if (_AuthorItem != null)
+		{
+			_AuthorItem.Click -= handler;
+		}
+		_AuthorItem = value;
+		if (_AuthorItem != null)
+		{
+			_AuthorItem.Click += handler;
+		}
+	}
+
+	private ToolStripMenuItem _AuthorItem;
+
+	private void ProgramItem_Click(object sender, System.EventArgs e)
+	{
+		new Form4().Show();
+	}
+	private void AuthorItem_Click(object sender, System.EventArgs e)
+	{
+		new Form3().Show();
+	}
 }
 }

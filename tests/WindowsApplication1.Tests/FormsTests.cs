@@ -15,5 +15,28 @@ public class FormsTests
 		Assert.True(waitForm.IsDisposed);
 		Assert.Single(Application.OpenForms.OfType<Form2>()).Close();
 	}
+
+	[Fact]
+	public void AuthorItemOpensForm3WithItsText()
+	{
+		var main = new Form2();
+		main.Show();
+		main.GetAuthorItem().PerformClick();
+		var about = Assert.Single(Application.OpenForms.OfType<Form3>());
+		Assert.Equal("Syntax Checker — программа для проверки синтаксиса.", about.GetLabel().Text);
+		about.Close();
+		main.Close();
+	}
+
+	[Fact]
+	public void ProgramItemOpensForm4()
+	{
+		var main = new Form2();
+		main.Show();
+		main.GetProgramItem().PerformClick();
+		var help = Assert.Single(Application.OpenForms.OfType<Form4>());
+		help.Close();
+		main.Close();
+	}
 }
 }
