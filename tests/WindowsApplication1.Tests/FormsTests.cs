@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -29,12 +30,14 @@ public class FormsTests
 	}
 
 	[Fact]
-	public void ProgramItemOpensForm4()
+	public void ProgramItemOpensForm4WithHelpFromServer()
 	{
 		var main = new Form2();
 		main.Show();
 		main.GetProgramItem().PerformClick();
 		var help = Assert.Single(Application.OpenForms.OfType<Form4>());
+		Assert.StartsWith("Syntax Checker — справка\n", help.GetRichTextBox().Text);
+		Assert.False(File.Exists(Directory.GetCurrentDirectory() + "\\index.rtf"));
 		help.Close();
 		main.Close();
 	}
