@@ -99,11 +99,19 @@ public class Form4 : System.Windows.Forms.Form
 	private System.Windows.Forms.RichTextBox _RichTextBox1;
 	private void FormA_Load(object sender, EventArgs e)
 	{
-		System.Net.WebClient wc = new System.Net.WebClient();
-		wc.DownloadFile("http://help.example/help/index.rtf", System.IO.Directory.GetCurrentDirectory() + "\\index.rtf");
-		var doc = System.IO.File.ReadAllText(System.IO.Directory.GetCurrentDirectory() + "\\index.rtf");
-		GetRichTextBox().Rtf = doc;
-		System.IO.File.Delete(System.IO.Directory.GetCurrentDirectory() + "\\index.rtf");
+		using (System.Net.WebClient wc = new System.Net.WebClient())
+		{
+			try
+			{
+				wc.DownloadFile("http://help.example/help/index.rtf", System.IO.Path.GetTempPath() + "\\index.rtf");
+				var doc = System.IO.File.ReadAllText(System.IO.Path.GetTempPath() + "\\index.rtf");
+				GetRichTextBox().Rtf = doc;
+			}
+			finally
+			{
+				System.IO.File.Delete(System.IO.Path.GetTempPath() + "\\index.rtf");
+			}
+		}
 	}
 }
 }

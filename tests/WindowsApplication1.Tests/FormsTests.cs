@@ -37,9 +37,22 @@ public class FormsTests
 		main.GetProgramItem().PerformClick();
 		var help = Assert.Single(Application.OpenForms.OfType<Form4>());
 		Assert.StartsWith("Syntax Checker — справка\n", help.GetRichTextBox().Text);
-		Assert.False(File.Exists(Directory.GetCurrentDirectory() + "\\index.rtf"));
+		Assert.False(File.Exists(Path.GetTempPath() + "\\index.rtf"));
 		help.Close();
 		main.Close();
+		var cwd = Directory.GetCurrentDirectory();
+		Directory.SetCurrentDirectory("/sys"); // a working directory that cannot be written to
+		try
+		{
+			help = new Form4();
+			help.Show();
+			Assert.StartsWith("Syntax Checker — справка\n", help.GetRichTextBox().Text);
+			help.Close();
+		}
+		finally
+		{
+			Directory.SetCurrentDirectory(cwd);
+		}
 	}
 }
 }
