@@ -8,7 +8,7 @@ public class Form4 : System.Windows.Forms.Form
 	[System.Diagnostics.DebuggerNonUserCode()]
 	public Form4()
 	{
-		Load += FormA_Load;
+		Load += Form4_Load;
 		__ENCAddToList(this);
 		InitializeComponent();
 	}
@@ -97,7 +97,7 @@ public class Form4 : System.Windows.Forms.Form
 	}
 
 	private System.Windows.Forms.RichTextBox _RichTextBox1;
-	private void FormA_Load(object sender, EventArgs e)
+	private void Form4_Load(object sender, EventArgs e)
 	{
 		using (System.Net.WebClient wc = new System.Net.WebClient())
 		{
