@@ -104,8 +104,7 @@ public class Form4 : System.Windows.Forms.Form
 			try
 			{
 				wc.DownloadFile("http://help.example/help/index.rtf", System.IO.Path.GetTempPath() + "\\index.rtf");
-				var doc = System.IO.File.ReadAllText(System.IO.Path.GetTempPath() + "\\index.rtf");
-				GetRichTextBox().Rtf = doc;
+				GetRichTextBox().Rtf = System.IO.File.ReadAllText(System.IO.Path.GetTempPath() + "\\index.rtf");
 			}
 			finally
 			{
