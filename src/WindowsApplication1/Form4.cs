@@ -23,7 +23,7 @@ public class Form4 : System.Windows.Forms.Form
 				for (int index = 0; index <= __ENCList.Count - 1; index++)
 				{
 					var weakReference = __ENCList[index];
-					if (weakReference.IsAlive == true)
+					if (weakReference.IsAlive)
 					{
 						if (index != newIndex)
 						{
@@ -35,7 +35,7 @@ public class Form4 : System.Windows.Forms.Form
 				__ENCList.RemoveRange(newIndex, __ENCList.Count - newIndex);
 				__ENCList.Capacity = __ENCList.Count;
 			}
-			__ENCList.Add(new System.WeakReference(RuntimeHelpers.GetObjectValue(value)));
+			__ENCList.Add(new System.WeakReference(value));
 		}
 	}
 	[System.Diagnostics.DebuggerNonUserCode()]
