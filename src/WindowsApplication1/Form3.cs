@@ -70,7 +70,7 @@ public class Form3 : System.Windows.Forms.Form
 		//Label1
 		//
 		this.GetLabel().AutoSize = true;
-		this.GetLabel().Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, unchecked((byte)0));
+		this.GetLabel().Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		this.GetLabel().Location = new System.Drawing.Point(12, 16);
 		this.GetLabel().Name = "Label1";
 		this.GetLabel().Size = new System.Drawing.Size(416, 180);
